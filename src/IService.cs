@@ -1,3 +1,5 @@
+namespace ETax
+{
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
 [System.ServiceModel.ServiceContractAttribute(ConfigurationName="IService")]
 public interface IService {
@@ -35,27 +37,21 @@ public interface IService {
     AddFphdResponse AddFphd(AddFphdRequest request);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/UploadFile", ReplyAction="http://tempuri.org/IService/UploadFileResponse")]
-    [System.ServiceModel.XmlSerializerFormatAttribute()]
     UploadFileResponse UploadFile(FileUploadMessage request);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/DownloadFile", ReplyAction="http://tempuri.org/IService/DownloadFileResponse")]
-    [System.ServiceModel.XmlSerializerFormatAttribute()]
     DownloadFileResponse DownloadFile(DownloadFileRequest request);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/UploadCAFile", ReplyAction="http://tempuri.org/IService/UploadCAFileResponse")]
-    [System.ServiceModel.XmlSerializerFormatAttribute()]
     UploadCAFileResponse UploadCAFile(FileUploadMessage request);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/DownloadCAFile", ReplyAction="http://tempuri.org/IService/DownloadCAFileResponse")]
-    [System.ServiceModel.XmlSerializerFormatAttribute()]
     DownloadCAFileResponse DownloadCAFile(DownloadCAFileRequest request);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/UploadYsbFile", ReplyAction="http://tempuri.org/IService/UploadYsbFileResponse")]
-    [System.ServiceModel.XmlSerializerFormatAttribute()]
     UploadYsbFileResponse UploadYsbFile(FileUploadMessage request);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/DownloadYdFile", ReplyAction="http://tempuri.org/IService/DownloadYdFileResponse")]
-    [System.ServiceModel.XmlSerializerFormatAttribute()]
     DownloadYdFileResponse DownloadYdFile(DownloadYdFileRequest request);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/Wx_GetUser", ReplyAction="http://tempuri.org/IService/Wx_GetUserResponse")]
@@ -405,4 +401,5 @@ public interface IService {
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/GetFee", ReplyAction="http://tempuri.org/IService/GetFeeResponse")]
     [System.ServiceModel.XmlSerializerFormatAttribute()]
     GetFeeResponse GetFee(GetFeeRequest request);
+}
 }

@@ -5,6 +5,10 @@ using System.Data;
 using System.Diagnostics;
 using System.ServiceModel;
 using System.Xml.Serialization;
+using CallaTo;
+
+namespace ETax
+{
 
 [MessageContract(WrapperName="SaveZssb", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
 [DebuggerStepThrough, GeneratedCode("System.ServiceModel", "3.0.0.0")]
@@ -333,4 +337,5 @@ public class RegisterUser
             this.versionTypeField = value;
         }
     }
+}
 }

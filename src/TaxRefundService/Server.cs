@@ -19,8 +19,8 @@ namespace TaxRefundService
     /// </summary>
     public class Server
     {
-        public const string strIV = "YOUR_CONFIG_IV_BASE64";
-        public const string strKey = "YOUR_CONFIG_KEY_BASE64";
+        public const string strIV = "YdC0lN0lMSfanrHTldT8RQ==";
+        public const string strKey = "s67+usWO7rondwhUBJd9eg==";
 
         public const string Crypt_key = "YOUR_CRYPT_KEY";//加密Key
         public const string DES_key = "YOUR_DES_KEY";
