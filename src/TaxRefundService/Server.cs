@@ -224,7 +224,7 @@ namespace TaxRefundService
             string[] filePaths;
             if ((((string)GetConfiguration()["CAPassword"]).Trim() != ""))
             {
-                filePaths = Directory.GetFiles(source, "*.XML");
+                filePaths = Array.FindAll(Directory.GetFiles(source), file => file.ToUpper().EndsWith(".XML"));//*.XML，不分大小写
                 foreach (string path in filePaths)
                 {
                     try

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
+using ICSharpCode.SharpZipLib.Zip;
 using TaxRefundService;
 using Xunit;
 
@@ -104,6 +105,62 @@ namespace TaxRefund.Tests
             Exception error = Assert.Throws<Exception>(() => Server.EncryptSignedData(file));
             Assert.Contains("请设置正确的签名设备密码", error.Message);
             Assert.Equal("<declaration>1</declaration>", File.ReadAllText(file));
+        }
+   
+        private string WriteDeclarationFolder()
+        {
+            Directory.CreateDirectory(Path.Combine(folder, "sb"));
+            WriteFile("sb/cktscpinfo.xml", "<cktscpinfo xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><wzhqy>0</wzhqy></cktscpinfo>");
+            WriteFile("sb/SBXX.XML", "<sbxx><je>100</je></sbxx>");
+            return Path.Combine(folder, "sb");
+        }
+
+        [Fact]
+        public void DeclarationPackageZipsTheSignedFilesAndIsEncryptedWhenAsked()
+        {
+            SaveConfiguration("ca-pin");
+            string source = WriteDeclarationFolder();
+            string package = Path.Combine(folder, "package.zip");
+
+            Server.CreateTssbZipFile(source, package, false);
+            using (ZipFile zip = new ZipFile(package))
+            {
+                Assert.Equal(2, zip.Count);
+                foreach (ZipEntry entry in zip)
+                {
+                    string file = Path.Combine(folder, entry.Name);
+                    using (Stream input = zip.GetInputStream(entry))
+                    using (Stream output = File.Create(file))
+                        input.CopyTo(output);
+                    Server.DecryptSignedData(file);
+                }
+            }
+            Assert.Equal("<sbxx><je>100</je></sbxx>", File.ReadAllText(Path.Combine(folder, "SBXX.XML")));
+            Assert.Contains("<wzhqy>1</wzhqy>", File.ReadAllText(Path.Combine(folder, "cktscpinfo.xml")));
+
+            byte[] plain = File.ReadAllBytes(package);
+            string encrypted = Path.Combine(folder, "encrypted.zip");
+            Server.CreateTssbZipFile(source, encrypted, true);
+            Assert.NotEqual(plain, File.ReadAllBytes(encrypted));
+
+            Server.Crypt(package, Server.Crypt_key, 1);
+            Assert.NotEqual(plain, File.ReadAllBytes(package));
+            Server.DencryptTssbZipFile(package);
+            Assert.Equal(plain, File.ReadAllBytes(package));
+        }
+
+        [Fact]
+        public void DeclarationPackageFailsWithoutDevicePasswordOrFiles()
+        {
+            SaveConfiguration("");
+            string package = Path.Combine(folder, "package.zip");
+            Assert.Equal("签名设备密码不能为空！",
+                Assert.Throws<Exception>(() => Server.CreateTssbZipFile(WriteDeclarationFolder(), package, false)).Message);
+
+            SaveConfiguration("ca-pin");
+            Directory.CreateDirectory(Path.Combine(folder, "empty"));
+            Assert.Equal("创建压缩文件出错！",
+                Assert.Throws<Exception>(() => Server.CreateTssbZipFile(Path.Combine(folder, "empty"), package, false)).Message);
         }
     }
 }
