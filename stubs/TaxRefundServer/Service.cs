@@ -116,7 +116,7 @@ namespace TaxRefundServer
 
         private static Dictionary<string, object> UserValues(RegisterUser user)
         {
-            Dictionary<string, object> values = Values(null, new object[0]);
+            Dictionary<string, object> values = Values(null);
             foreach (PropertyInfo property in typeof(RegisterUser).GetProperties().Where(p => !p.Name.EndsWith("Specified")))
             {
                 PropertyInfo specified = typeof(RegisterUser).GetProperty(property.Name + "Specified");
