@@ -149,9 +149,10 @@ namespace TaxRefundServer
 
         private DataRow[] Existing(string name, Dictionary<string, object> values)
         {
-            DataRow[] rows = Find(name, KeyValues(Keys[name], values));
+            Dictionary<string, object> keys = KeyValues(Keys[name], values);
+            DataRow[] rows = Find(name, keys);
             if (rows.Length == 0)
-                throw new FaultException(name + ": no row for " + string.Join(", ", KeyValues(Keys[name], values).Values));
+                throw new FaultException(name + ": no row for " + string.Join(", ", keys.Values));
             return rows;
         }
 
@@ -162,7 +163,6 @@ namespace TaxRefundServer
 
         private static void SetValues(DataRow row, Dictionary<string, object> values)
         {
-            AddColumns(row.Table, values);
             foreach (KeyValuePair<string, object> value in values)
                 row[value.Key] = value.Value ?? DBNull.Value;
         }
@@ -208,8 +208,9 @@ namespace TaxRefundServer
 
         private void Add(string name, Dictionary<string, object> values)
         {
-            if (Find(name, KeyValues(Keys[name], values)).Length > 0)
-                throw new FaultException(name + ": a row for " + string.Join(", ", KeyValues(Keys[name], values).Values) + " exists");
+            Dictionary<string, object> keys = KeyValues(Keys[name], values);
+            if (Find(name, keys).Length > 0)
+                throw new FaultException(name + ": a row for " + string.Join(", ", keys.Values) + " exists");
             Insert(Table(name), values);
             Write();
         }
@@ -234,7 +235,9 @@ namespace TaxRefundServer
 
         private void Update(string name, Dictionary<string, object> values)
         {
-            foreach (DataRow row in Existing(name, values))
+            DataRow[] rows = Existing(name, values);
+            AddColumns(rows[0].Table, values);
+            foreach (DataRow row in rows)
                 SetValues(row, values);
             Write();
         }
