@@ -114,6 +114,11 @@ namespace TaxRefundServer
             return Values(null, row.Table.Columns.Cast<DataColumn>().SelectMany(c => new[] { c.ColumnName, row[c] }).ToArray());
         }
 
+        private static Dictionary<string, object>[] RowValues(DataTable table)
+        {
+            return table.Rows.Cast<DataRow>().Select(RowValues).ToArray();
+        }
+
         private static Dictionary<string, object> UserValues(RegisterUser user)
         {
             Dictionary<string, object> values = Values(null);
@@ -230,7 +235,7 @@ namespace TaxRefundServer
 
         private void Save(string name, DataTable rows)
         {
-            Save(name, Keys[name], rows.Rows.Cast<DataRow>().Select(RowValues).ToArray());
+            Save(name, Keys[name], RowValues(rows));
         }
 
         private void Update(string name, Dictionary<string, object> values)
@@ -387,7 +392,7 @@ namespace TaxRefundServer
             foreach (DataTable rows in request.ds.Tables)
             {
                 Table(rows.TableName).ExtendedProperties["SaveFee"] = "true";
-                Save(rows.TableName, new[] { "ID" }, rows.Rows.Cast<DataRow>().Select(RowValues).ToArray());
+                Save(rows.TableName, new[] { "ID" }, RowValues(rows));
             }
             return new SaveFeeResponse();
         }
@@ -576,7 +581,7 @@ namespace TaxRefundServer
 
         public DelBgdResponse DelBgd(DelBgdRequest request)
         {
-            Delete("Bgd", request.table.Rows.Cast<DataRow>().Select(RowValues).ToArray());
+            Delete("Bgd", RowValues(request.table));
             return new DelBgdResponse();
         }
 
@@ -624,7 +629,7 @@ namespace TaxRefundServer
 
         public DelDzxxResponse DelDzxx(DelDzxxRequest request)
         {
-            Delete("Dzxx", request.table.Rows.Cast<DataRow>().Select(RowValues).ToArray());
+            Delete("Dzxx", RowValues(request.table));
             return new DelDzxxResponse();
         }
 
