@@ -97,6 +97,12 @@ namespace TaxRefundServer
             return row.Table.Columns.Contains(column) ? row[column] : null;
         }
 
+        // A stored date, typed or as text; null where the row has none.
+        private static DateTime? Date(DataRow row, string column)
+        {
+            return Text(Value(row, column)) == "" ? (DateTime?)null : Convert.ToDateTime(row[column]);
+        }
+
         // The fields of a request and any further name/value pairs, by name whatever its case.
         private static Dictionary<string, object> Values(object request, params object[] pairs)
         {
@@ -199,7 +205,7 @@ namespace TaxRefundServer
             foreach (string parameter in new[] { "filterSql", "fields", "sdate", "edate" })
                 keys.Remove(parameter);
             foreach (DataRow row in Match(table, keys, filterSql))
-                if (from == null || Value(row, "rq") is DateTime && (DateTime)row["rq"] >= (DateTime)from && (DateTime)row["rq"] <= (DateTime)to)
+                if (from == null || Date(row, "rq") >= (DateTime)from && Date(row, "rq") <= (DateTime)to)
                     result.ImportRow(row);
             return string.IsNullOrEmpty(fields) ? result : result.DefaultView.ToTable(name, false, fields.Split(',').Select(f => f.Trim()).ToArray());
         }
@@ -262,7 +268,7 @@ namespace TaxRefundServer
                 return LoginResult.RegCodeNotFound;
             if (Text(users[0]["Password"]) != password)
                 return LoginResult.PasswordError;
-            if (Value(users[0], "EndDate") is DateTime && (DateTime)users[0]["EndDate"] < DateTime.Now)
+            if (Date(users[0], "EndDate") < DateTime.Now)
                 return LoginResult.Expired;
             return LoginResult.Success;
         }
@@ -341,7 +347,7 @@ namespace TaxRefundServer
 
         public AddDlUserResponse AddDlUser(AddDlUserRequest request)
         {
-            int userID = Table("DlUser").Select().Select(row => (int)row["userID"]).DefaultIfEmpty().Max() + 1;
+            int userID = Table("DlUser").Select().Select(row => Convert.ToInt32(row["userID"])).DefaultIfEmpty().Max() + 1;
             Add("DlUser", Values(request, "userID", userID));
             return new AddDlUserResponse();
         }
@@ -554,12 +560,12 @@ namespace TaxRefundServer
 
         public GetSBCountOfYearResponse GetSBCountOfYear(GetSBCountOfYearRequest request)
         {
-            return new GetSBCountOfYearResponse { GetSBCountOfYearResult = Find("Ysb", Values(request)).Count(row => ((DateTime)row["saveTime"]).Year == DateTime.Now.Year) };
+            return new GetSBCountOfYearResponse { GetSBCountOfYearResult = Find("Ysb", Values(request)).Count(row => Convert.ToDateTime(row["saveTime"]).Year == DateTime.Now.Year) };
         }
 
         public GetSBDateResponse GetSBDate(GetSBDateRequest request)
         {
-            return new GetSBDateResponse { GetSBDateResult = Find("Ysb", Values(request)).Select(row => (DateTime)row["saveTime"]).DefaultIfEmpty().Max() };
+            return new GetSBDateResponse { GetSBDateResult = Find("Ysb", Values(request)).Select(row => Convert.ToDateTime(row["saveTime"])).DefaultIfEmpty().Max() };
         }
 
         public GetTzdResponse GetTzd(GetTzdRequest request)

@@ -30,7 +30,7 @@ namespace TaxRefund.Tests
             Directory.Delete(folder, true);
         }
 
-        // Starts the service over a data file holding two rows (companies C1 and C2) of each table named.
+        // Starts the service over a data file written as by hand, without schema, holding two rows (companies C1 and C2) of each table named.
         private ServiceClient Start(params string[] tables)
         {
             DataSet data = new DataSet("TaxRefund");
@@ -45,7 +45,7 @@ namespace TaxRefund.Tests
                     table.Rows.Add("C" + i, "R" + i, "20260" + i, "1", "H" + i, "20260" + i + "1", "G" + i, "M" + i, name + " " + i, new DateTime(2026, i, 15), i);
             }
             string dataFile = Path.Combine(folder, "data.xml");
-            data.WriteXml(dataFile, XmlWriteMode.WriteSchema);
+            data.WriteXml(dataFile);
 
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
