@@ -205,7 +205,7 @@ namespace TaxRefundServer
             foreach (string parameter in new[] { "filterSql", "fields", "sdate", "edate" })
                 keys.Remove(parameter);
             foreach (DataRow row in Match(table, keys, filterSql))
-                if (from == null || Date(row, "rq") >= (DateTime)from && Date(row, "rq") <= (DateTime)to)
+                if (from == null || Date(row, "rq") is DateTime rq && rq >= (DateTime)from && rq <= (DateTime)to)
                     result.ImportRow(row);
             return string.IsNullOrEmpty(fields) ? result : result.DefaultView.ToTable(name, false, fields.Split(',').Select(f => f.Trim()).ToArray());
         }
