@@ -175,6 +175,7 @@ namespace TaxRefundService
             byte[] key = Convert.FromBase64String(strKey);
 
             CryptographyString cryptography = new CryptographyString(key, IV);
+            row = row.Table.Clone().LoadDataRow(row.ItemArray, true); //在副本上加密，调用者的行保持明文
             row["YSPassword"] = cryptography.EncryptString((string)row["YSPassword"]); //加密密码串
             row["UserPassword"] = cryptography.EncryptString((string)row["UserPassword"]); //加密密码串
             row["CAPassword"] = cryptography.EncryptString((string)row["CAPassword"]); //加密密码串

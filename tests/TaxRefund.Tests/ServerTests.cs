@@ -61,6 +61,11 @@ namespace TaxRefund.Tests
             Assert.Equal("user-secret", read["UserPassword"]);
             Assert.Equal("ca-secret", read["CAPassword"]);
             Assert.Equal("6666", read["ICCardPort"]);
+
+            // The caller's row stays plain, so saving it again keeps the same passwords.
+            Assert.Equal("ys-secret", row["YSPassword"]);
+            Server.SaveConfiguration(row);
+            Assert.Equal("ca-secret", Server.GetConfiguration()["CAPassword"]);
         }
 
         [Fact]
