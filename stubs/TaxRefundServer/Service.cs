@@ -299,7 +299,7 @@ namespace TaxRefundServer
             return File.OpenRead(files[0]);
         }
 
-        // Job 5: registered users and login
+        // Registered users and login
         public GetAllUserResponse GetAllUser(GetAllUserRequest request)
         {
             return new GetAllUserResponse { GetAllUserResult = Get("User", request) };
@@ -339,7 +339,7 @@ namespace TaxRefundServer
             return new GetAllLogResponse { GetAllLogResult = Get("Log", request) };
         }
 
-        // Job 6: agent users and their companies
+        // Agent users and their companies
         public GetAllDlUserResponse GetAllDlUser(GetAllDlUserRequest request)
         {
             return new GetAllDlUserResponse { GetAllDlUserResult = Get("DlUser", request) };
@@ -392,7 +392,7 @@ namespace TaxRefundServer
             return new GetAllDlCpcodeResponse { GetAllDlCpcodeResult = Get("DlCpcode", request) };
         }
 
-        // Job 7: fees
+        // Fees
         public SaveFeeResponse SaveFee(SaveFeeRequest request)
         {
             foreach (DataTable rows in request.ds.Tables)
@@ -485,7 +485,7 @@ namespace TaxRefundServer
             return new GetAccountYSMXResponse { GetAccountYSMXResult = Get("AccountYSMX", request) };
         }
 
-        // Job 8: declarations
+        // Declarations
         public GetAllYsbResponse GetAllYsb(GetAllYsbRequest request)
         {
             return new GetAllYsbResponse { GetAllYsbResult = Get("Ysb", request) };
@@ -573,7 +573,7 @@ namespace TaxRefundServer
             return new GetTzdResponse { GetTzdResult = Get("Tzd", request) };
         }
 
-        // Job 9: customs declarations, electronic data and invoices
+        // Customs declarations, electronic data and invoices
         public GetAllBgdListResponse GetAllBgdList(GetAllBgdListRequest request)
         {
             return new GetAllBgdListResponse { GetAllBgdListResult = Get("Bgd", request) };
@@ -677,7 +677,7 @@ namespace TaxRefundServer
             return new GetAllHxdjkResponse { GetAllHxdjkResult = Get("Hxdjk", request) };
         }
 
-        // Job 10: tax data and reference queries
+        // Tax data and reference queries
         public GetAllSbData_WMResponse GetAllSbData_WM(GetAllSbData_WMRequest request)
         {
             return new GetAllSbData_WMResponse { GetAllSbData_WMResult = Get("SbData_WM", request) };
@@ -753,7 +753,7 @@ namespace TaxRefundServer
             return new GetAllSwjgResponse { GetAllSwjgResult = Get("Swjg", request) };
         }
 
-        // Job 11: files
+        // Files
         public UploadFileResponse UploadFile(FileUploadMessage request)
         {
             Upload("File", request);
@@ -787,7 +787,7 @@ namespace TaxRefundServer
             return new DownloadYdFileResponse { DownloadYdFileResult = Download("Ysb", request.fileName) };
         }
 
-        // Job 12: WeChat users and queries
+        // WeChat users and queries
         public Wx_GetUserResponse Wx_GetUser(Wx_GetUserRequest request)
         {
             return new Wx_GetUserResponse { Wx_GetUserResult = Get("WxUser", request) };
