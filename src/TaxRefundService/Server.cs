@@ -289,19 +289,19 @@ namespace TaxRefundService
         /// <returns>0：验证成功；其他：验证失败</returns>
         private static int VerificationSignedData(string signValue, string data, out string errMsg)
         {
-            int num = 0;
+            int nRetCode = 0;
             errMsg = string.Empty;
             Cryp_Ctl.CryptCtl cryptCtl = new Cryp_Ctl.CryptCtl();
             cryptCtl.OpenDevice("", "", 1, (string)GetConfiguration()["CAPassword"]);
-            num = cryptCtl.ErrCode;
-            if (num == 0)
+            nRetCode = cryptCtl.ErrCode;
+            if (nRetCode == 0)
             {
                 cryptCtl.VerifySign(signValue, data, data.Length, "");
-                num = cryptCtl.ErrCode;
+                nRetCode = cryptCtl.ErrCode;
             }
             errMsg = cryptCtl.ErrMsg;
             cryptCtl.CloseDevice();
-            return num;
+            return nRetCode;
         }
         /// <summary>
         /// 读取文件流->转化为MD5并返回值
